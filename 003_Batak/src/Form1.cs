@@ -25,9 +25,9 @@ namespace Batak
         private System.Windows.Forms.MenuItem menuItem11;
         private Table.Table table1;
         private Cards.Cards cards1;
-        private Deal.Class1 deal;
-        private Player_Get_Table.Class1 who_get_table;
-        private Playable_Cards.Class1 check_playable_cards;
+        private Deal.CardDealer deal;
+        private Player_Get_Table.TrickResolver who_get_table;
+        private Playable_Cards.PlayableCardFinder check_playable_cards;
         private System.Windows.Forms.MenuItem menuItem12;
         private int game_counter;
         private int round_counter;
@@ -678,7 +678,7 @@ namespace Batak
         {
             if (game_finished == false)
             {
-                Game_Simulator.Class1 play = new Game_Simulator.Class1();
+                Game_Simulator.GameSimulator play = new Game_Simulator.GameSimulator();
 
                 play.N = game_play_N;
 
@@ -898,7 +898,7 @@ namespace Batak
             // below.
             for (int next_player = first_player_index;game_counter != 13;)
             {
-                Game_Simulator.Class1 play = new Game_Simulator.Class1();
+                Game_Simulator.GameSimulator play = new Game_Simulator.GameSimulator();
 
                 // player took table
                 if (who_get_table.player_order.Count == 4)
@@ -1009,7 +1009,7 @@ namespace Batak
         /// </summary>
         private void calculate_getting()
         {
-            Game_Simulator.Class1 play = new Game_Simulator.Class1();
+            Game_Simulator.GameSimulator play = new Game_Simulator.GameSimulator();
 
             play.N = guess_N;
 
@@ -1072,9 +1072,9 @@ namespace Batak
 
             // ------------------------------------------
 
-            deal = new Deal.Class1();
-            who_get_table = new Player_Get_Table.Class1();
-            check_playable_cards = new Playable_Cards.Class1();
+            deal = new Deal.CardDealer();
+            who_get_table = new Player_Get_Table.TrickResolver();
+            check_playable_cards = new Playable_Cards.PlayableCardFinder();
 
             game_counter = 0;
             
@@ -1424,9 +1424,9 @@ namespace Batak
 
                 if (String.Compare(sr.ReadLine(), "[MR GAME]") == 0)
                 {
-                    deal = new Deal.Class1();
-                    who_get_table = new Player_Get_Table.Class1();
-                    check_playable_cards = new Playable_Cards.Class1();
+                    deal = new Deal.CardDealer();
+                    who_get_table = new Player_Get_Table.TrickResolver();
+                    check_playable_cards = new Playable_Cards.PlayableCardFinder();
 
                     // A fresh deal is made first so every array exists; all card codes and flags
                     // are then overwritten from the file.
