@@ -138,10 +138,8 @@ namespace Tests
 			using (Harness game = new Harness())
 			{
 				game.load_last_tricks();
-				game.click_card(1);
-				game.run_until(() => game.users_turn);
-				game.click_card(13);
-				game.run_until(() => game.dialogs.Any(d => d is Batak.Form4));
+				game.play_last_tricks();
+				game.run_until(() => game.dialogs_of<Batak.Form4>().Any());
 
 				// tricks 5, 0, 4, 4 against bids 4, 0, 5, 1: one over, zero met, one short,
 				// three over
@@ -152,6 +150,29 @@ namespace Tests
 				Assert.Equal(1, game.get<int>("round_counter"));
 				// a new round: the user holds thirteen cards again
 				Assert.All(game.deal.player[3].card_exist, Assert.True);
+			}
+		}
+
+		[Fact]
+		public void after_the_eleventh_round_the_game_is_over()
+		{
+			using (Harness game = new Harness())
+			{
+				bool over = false;
+				int rows = 0;
+				game.answer = dialog =>
+				{
+					over = dialog.Controls.OfType<Label>().Single().Visible;
+					rows = dialog.Controls.OfType<ListView>().Single().Items.Count;
+				};
+				game.load_last_tricks(10);
+				game.play_last_tricks();
+				game.run_until(() => game.dialogs.Count == 1);
+
+				Assert.True(over);
+				Assert.Equal(12, rows);
+				Assert.True(game.get<bool>("game_finished"));
+				Assert.Empty(game.dialogs_of<Batak.Form4>());
 			}
 		}
 

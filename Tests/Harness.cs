@@ -156,17 +156,22 @@ namespace Tests
 		/// and code of each card on the table in play order; the rest of a 52-card deal counts as
 		/// played.
 		/// </summary>
-		public static string game_file(int[][] held, int[] table, int[] gets, int[] bids, int game_counter, bool type1_card_allow)
+		public static string game_file(int[][] held, int[] table, int[] gets, int[] bids, int game_counter, bool type1_card_allow, int round)
 		{
 			List<int> free = Enumerable.Range(1, 52).Except(held.SelectMany(h => h)).Except(table.Where((c, i) => i % 2 == 1)).ToList();
 			StringBuilder file = new StringBuilder();
-			file.Append("[MR GAME]\n\n[Game Variables]\nGame Counter=" + game_counter + "\nRound Counter=0\nGame Pause=False\n"
+			file.Append("[MR GAME]\n\n[Game Variables]\nGame Counter=" + game_counter + "\nRound Counter=" + round + "\nGame Pause=False\n"
 				+ "Paused Player Index=0\nType1 Card Allow=" + type1_card_allow + "\nLast Player=1\nGame Finished=False\n\n[Player Gets]\n");
 			for (int i = 0; i < 4; i++)
 				file.Append("Player " + (i+1) + "=" + gets[i] + "\n");
 			file.Append("\n[Player Total]\nPlayer 1=0\nPlayer 2=0\nPlayer 3=0\nPlayer 4=0\n\n[Player Round Gets]\n");
 			for (int i = 0; i < 4; i++)
-				file.Append("{Player " + (i+1) + "}\n1=" + bids[i] + "\n");
+			{
+				file.Append("{Player " + (i+1) + "}\n");
+				for (int j = 0; j < round; j++)
+					file.Append(j + 1 + "=0\n");
+				file.Append(round + 1 + "=" + bids[i] + "\n");
+			}
 			file.Append("\n[Who Get Table]\n#Cards On Table=" + table.Length / 2 + "\n{Player Order}\n");
 			for (int i = 0; i < table.Length; i += 2)
 				file.Append(i / 2 + 1 + "=" + table[i] + "\n");
@@ -194,17 +199,27 @@ namespace Tests
 		}
 
 		/// <summary>
-		/// Two tricks before the end of the first round. Seats 1 to 3 have played the hearts 5, 9
-		/// and 3 and hold a club each; the user holds the king of hearts (slot 1, the only card
+		/// Two tricks before the end of a round (0 to 10), the earlier rounds scored 0. Seats 1
+		/// to 3 have played the hearts 5, 9 and 3 and hold a club each; the user holds the king of hearts (slot 1, the only card
 		/// allowed) and the ace of diamonds (slot 13). Tricks taken 5, 0, 4, 2; bids 4, 0, 5, 1.
 		/// </summary>
-		public void load_last_tricks()
+		public void load_last_tricks(int round = 0)
 		{
 			string file = Path.Combine(Application.StartupPath, "last_tricks.dat");
 			File.WriteAllText(file, game_file(new[] { new[] { 27 }, new[] { 29 }, new[] { 31 }, new[] { 25, 52 } },
-				new[] { 1, 18, 2, 22, 3, 16 }, new[] { 5, 0, 4, 2 }, new[] { 4, 0, 5, 1 }, 11, true));
+				new[] { 1, 18, 2, 22, 3, 16 }, new[] { 5, 0, 4, 2 }, new[] { 4, 0, 5, 1 }, 11, true, round));
 			call("load_game", file);
 			File.Delete(file);
+		}
+
+		/// <summary>
+		/// After load_last_tricks: the user plays the king, takes the trick and leads the ace.
+		/// </summary>
+		public void play_last_tricks()
+		{
+			click_card(1);
+			run_until(() => users_turn);
+			click_card(13);
 		}
 
 		public void Dispose()

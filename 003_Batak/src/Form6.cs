@@ -33,6 +33,7 @@ namespace Batak
 			this.textBox1.ReadOnly = true;
 			this.textBox1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
 			this.textBox1.Size = new System.Drawing.Size(456, 320);
+			this.textBox1.TabIndex = 1;
 			if (tr)
 				this.textBox1.Text = "Batak dört kişiyle oynanır: siz alttasınız, diğer üç oyuncuyu bilgisayar oynar. "
 					+ "Her oyuncuya 13 kart dağıtılır ve bir oyun on bir elden oluşur.\r\n\r\n"
@@ -73,6 +74,7 @@ namespace Batak
 			this.button1.Location = new System.Drawing.Point(380, 342);
 			this.button1.Name = "button1";
 			this.button1.Size = new System.Drawing.Size(88, 26);
+			this.button1.TabIndex = 0;
 			this.button1.Text = tr ? "Kapat" : "Close";
 			// 
 			// Form6
