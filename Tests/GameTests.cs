@@ -33,6 +33,11 @@ namespace Tests
 				Assert.False(game.get<Cards.Cards>("cards1").Visible);
 				Assert.Equal(DockStyle.Fill, game.table.Dock);
 			}
+
+			// a settings file cut short before [END] still starts, with what it holds
+			File.WriteAllText(Harness.settings_file, "[MR SETTINGS]\n\n[Names]\nPlayer 1=Ada\n[]\n");
+			using (Harness game = new Harness(keep_settings: true))
+				Assert.Equal("Ada", game.get<Label>("Player1_label").Text);
 		}
 
 		[Fact]
@@ -230,6 +235,17 @@ namespace Tests
 				game.run_until(() => game.dialogs.Count == 1);
 				Assert.Equal("Error", game.dialogs[0].Text);
 				Assert.Null(game.deal);
+
+				// a game file cut short is refused too, and the game it broke into is over
+				game.load_last_tricks();
+				game.call("save_game", file);
+				string saved = File.ReadAllText(file);
+				File.WriteAllText(file, saved.Substring(0, saved.IndexOf("{Player Played Cards}")));
+				game.call("load_game", file);
+				game.run_until(() => game.dialogs.Count == 2);
+				Assert.Equal("Error", game.dialogs[1].Text);
+				Assert.True(game.get<bool>("game_finished"));
+				Assert.Equal(Cursors.Default, game.hand_slot(1).Cursor);
 			}
 			File.Delete(file);
 		}

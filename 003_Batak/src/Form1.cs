@@ -1163,9 +1163,11 @@ namespace Batak
         {
             if (File.Exists(Application.StartupPath + "\\BatakSettings.ini") == true)
             {
+                StreamReader sr = null;
+
                 try
                 {
-                    StreamReader sr = new StreamReader(Application.StartupPath + "\\BatakSettings.ini");
+                    sr = new StreamReader(Application.StartupPath + "\\BatakSettings.ini");
 
                     // A file not starting with this header is ignored, keeping the built-in
                     // defaults.
@@ -1173,10 +1175,9 @@ namespace Batak
                     {
                         string reader;
 
-                        // Reading stops at [END]; a file without it reaches a null line, and the
-                        // resulting exception is swallowed by the empty catch, leaving settings
-                        // read so far in place.
-                        while ((reader = sr.ReadLine()) != "[END]")
+                        // Reading stops at [END], or at the end of a file without it, leaving
+                        // settings read so far in place.
+                        while ((reader = sr.ReadLine()) != "[END]" && reader != null)
                         {
                             if (reader == "[Names]")
                             {
@@ -1239,7 +1240,10 @@ namespace Batak
                     sr.Close();
                 }
                 catch
-                {}
+                {
+                    if (sr != null)
+                        sr.Close();
+                }
             }
         }
 
@@ -1251,15 +1255,17 @@ namespace Batak
         {
             if (File.Exists(Application.StartupPath + "\\BatakSettings.ini") == true)
             {
+                StreamReader sr = null;
+
                 try
                 {
-                    StreamReader sr = new StreamReader(Application.StartupPath + "\\BatakSettings.ini");
+                    sr = new StreamReader(Application.StartupPath + "\\BatakSettings.ini");
 
                     if (String.Compare(sr.ReadLine(), "[MR SETTINGS]") == 0)
                     {
                         string reader;
 
-                        while ((reader = sr.ReadLine()) != "[END]")
+                        while ((reader = sr.ReadLine()) != "[END]" && reader != null)
                         {
                             if (reader == "[Game Play]")
                             {
@@ -1280,7 +1286,10 @@ namespace Batak
                     sr.Close();
                 }
                 catch
-                {}
+                {
+                    if (sr != null)
+                        sr.Close();
+                }
             }
             else // file doesnt exist
             {
@@ -1418,9 +1427,11 @@ namespace Batak
 
         private void load_game(string file_name)
         {
+            StreamReader sr = null;
+
             try
             {
-                StreamReader sr = new StreamReader(file_name);
+                sr = new StreamReader(file_name);
 
                 if (String.Compare(sr.ReadLine(), "[MR GAME]") == 0)
                 {
@@ -1436,6 +1447,10 @@ namespace Batak
 
                     while ((str = sr.ReadLine()) != "[END]")
                     {
+                        // A file cut short before [END] is damaged, and is refused below.
+                        if (str == null)
+                            throw new EndOfStreamException();
+
                         if (str == "[Game Variables]")
                         {
                             // In this file sections end on a blank line, unlike the settings file
@@ -1512,7 +1527,7 @@ namespace Batak
                             str = sr.ReadLine();
                             int cards_on_table = Convert.ToInt32(last_part(str));
                             
-                            while ((str = sr.ReadLine()) != "")
+                            while ((str = sr.ReadLine()) != "" && str != null)
                             { 
                                 if (str == "{Player Order}")
                                 {
@@ -1721,7 +1736,25 @@ namespace Batak
                 sr.Close();
             }
             catch 
-            {}
+            {
+                // A file that opened but could not be read through has already replaced part of
+                // the current game, so that game is ended: no card can be played and New Game
+                // starts afresh.
+                if (sr != null)
+                {
+                    sr.Close();
+                    game_finished = true;
+                    table1.cards_can_played.Clear();
+                    table1.cursor_check();
+
+                    if (Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName == "tr")
+                        MessageBox.Show("Oyun dosyası bozuk!  ",
+                            "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    else
+                        MessageBox.Show("The game file is damaged!  ",
+                            "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
+            }
         }
 
         /// <summary>

@@ -1023,6 +1023,8 @@ namespace Table
 					this.Controls[iLoop].Region = new System.Drawing.Region(pnUseable);
 				}
 			}
+			// Each Region keeps its own copy of the outline.
+			pnUseable.Dispose();
 			
 			// These are created here rather than in the constructor, so play, clear_table and
 			// cursor_check need the control to have loaded first.
@@ -1048,6 +1050,8 @@ namespace Table
 				PlayedCard.Image =  ((System.Windows.Forms.PictureBox)sender).Image;
 				PlayedCard.BringToFront();
 				PlayedCard.Visible = true;
+				// Stopped first: a card played meanwhile hides the peek but leaves it running.
+				timer2.Enabled = false;
 				timer2.Enabled = true;
 			}
 			else if((e.Button == MouseButtons.Left) && (((System.Windows.Forms.PictureBox)sender).Cursor == System.Windows.Forms.Cursors.Hand) && (clicked_slot_code == 0) && (get_table_finished == true))
