@@ -60,52 +60,52 @@ namespace Playable_Cards
             { 
                 // The first card on the table sets the type to follow. table_card_type and
                 // table_card_value are read as parallel lists whose entries must convert to int.
-                int table_type1 = Convert . ToInt32 ( table_card_type [ 0 ] . ToString ( ) ) ; 
-                int table_min_card = 0 ; 
-                int table_type1_min_card = 0 ; 
+                int led_type = Convert . ToInt32 ( table_card_type [ 0 ] . ToString ( ) ) ; 
+                int table_max_card = 0 ; 
+                int table_type1_max_card = 0 ; 
                 Boolean is_type1_exist = false ; 
-                int table_card_count = 0 ; 
-                int table_card_type1_count = 0 ; 
-                int table_min_larger_card_count = 0 ; 
-                int table_type1_min_larger_card_count = 0 ; 
+                int led_type_card_count = 0 ; 
+                int type1_card_count = 0 ; 
+                int led_type_larger_card_count = 0 ; 
+                int type1_larger_card_count = 0 ; 
                 for ( int i = 0 ; i < table_card_type . Count ; i ++ ) 
                 { 
-                    if ( Convert . ToInt32 ( table_card_type [ i ] . ToString ( ) ) == table_type1 ) 
+                    if ( Convert . ToInt32 ( table_card_type [ i ] . ToString ( ) ) == led_type ) 
                     { 
-                        // Despite the name, this keeps the highest value of the led type, starting
+                        // This keeps the highest value of the led type, starting
                         // from 0, so card values must be positive. Example: led-type values 5 and
                         // 9 on the table give 9, and a hand holding 7 and 11 of that type may then
                         // play only 11.
-                        if( Convert . ToInt32 ( table_card_value [ i ] . ToString ( ) ) > table_min_card ) table_min_card = Convert . ToInt32 ( table_card_value [ i ] . ToString ( ) ) ; 
+                        if( Convert . ToInt32 ( table_card_value [ i ] . ToString ( ) ) > table_max_card ) table_max_card = Convert . ToInt32 ( table_card_value [ i ] . ToString ( ) ) ; 
                     } 
                     if ( Convert . ToInt32 ( table_card_type [ i ] . ToString ( ) ) == 1 ) 
                     { 
                         // The flag is set only by a type-1 card whose value is above 0.
-                        if ( Convert . ToInt32 ( table_card_value [ i ] . ToString ( ) ) > table_type1_min_card ) { table_type1_min_card = Convert . ToInt32 ( table_card_value [ i ] . ToString ( ) ); is_type1_exist = true ; } 
+                        if ( Convert . ToInt32 ( table_card_value [ i ] . ToString ( ) ) > table_type1_max_card ) { table_type1_max_card = Convert . ToInt32 ( table_card_value [ i ] . ToString ( ) ); is_type1_exist = true ; } 
                     } 
                 } 
                 for ( int i = 0 ; i < 13 ; i ++ ) 
                 { 
-                    if ( player . card_type [ i ] == table_type1 && player . card_exist [ i ] ) 
+                    if ( player . card_type [ i ] == led_type && player . card_exist [ i ] ) 
                     { 
-                        table_card_count ++ ; 
-                        if ( player . card_value [ i ] > table_min_card ) table_min_larger_card_count ++ ; 
+                        led_type_card_count ++ ; 
+                        if ( player . card_value [ i ] > table_max_card ) led_type_larger_card_count ++ ; 
                     } 
                     if ( player . card_type [ i ] == 1 && player . card_exist [ i ] ) 
                     { 
-                        table_card_type1_count ++ ; 
-                        if ( player . card_value [ i ] > table_type1_min_card ) table_type1_min_larger_card_count ++ ; 
+                        type1_card_count ++ ; 
+                        if ( player . card_value [ i ] > table_type1_max_card ) type1_larger_card_count ++ ; 
                     } 
                 } 
-                if ( table_card_count > 0 ) 
+                if ( led_type_card_count > 0 ) 
                 { 
                     // When the led type isn't 1 but a type-1 card is already on the table, any
                     // card of the led type is allowed, with no need to go higher.
-                    if ( table_type1 != 1 && is_type1_exist != false ) 
+                    if ( led_type != 1 && is_type1_exist != false ) 
                     { 
                         for ( int i = 0 ; i < 13 ; i ++ ) 
                         { 
-                            if ( player . card_type [ i ] == table_type1 && player . card_exist [ i ] ) 
+                            if ( player . card_type [ i ] == led_type && player . card_exist [ i ] ) 
                             play_card . Add ( i + 1 ); 
                         } 
                     } 
@@ -113,39 +113,39 @@ namespace Playable_Cards
                     { 
                         // Must play higher in the led type when possible, otherwise any card of
                         // that type.
-                        if ( table_min_larger_card_count > 0 ) 
+                        if ( led_type_larger_card_count > 0 ) 
                         { 
                             for ( int i = 0 ; i < 13 ; i ++ ) 
                             { 
-                                if ( player . card_type [ i ] == table_type1 && player . card_value [ i ] > table_min_card && player . card_exist [ i ] ) 
+                                if ( player . card_type [ i ] == led_type && player . card_value [ i ] > table_max_card && player . card_exist [ i ] ) 
                                         play_card . Add ( i + 1 ) ; 
                             } 
                         } 
-                        else if ( table_min_larger_card_count == 0 ) 
+                        else if ( led_type_larger_card_count == 0 ) 
                         { 
                             for ( int i = 0 ; i < 13 ; i ++ ) 
                             { 
-                                if ( player . card_type [ i ] == table_type1 && player . card_exist [ i ] ) 
+                                if ( player . card_type [ i ] == led_type && player . card_exist [ i ] ) 
                                         play_card . Add ( i + 1 ) ; 
                             } 
                         } 
                     } 
                 } 
-                else if ( table_card_count == 0 ) 
+                else if ( led_type_card_count == 0 ) 
                 { 
-                    if ( table_card_type1_count > 0 ) 
+                    if ( type1_card_count > 0 ) 
                     { 
                         // With no type-1 card on the table the bar stays at 0, so every held
                         // type-1 card qualifies.
-                        if ( table_type1_min_larger_card_count > 0 ) 
+                        if ( type1_larger_card_count > 0 ) 
                         { 
                             for ( int i = 0 ; i < 13 ; i ++ ) 
                             { 
-                                if ( player . card_type [ i ] == 1 && player . card_value [ i ] > table_type1_min_card && player . card_exist [ i ] ) 
+                                if ( player . card_type [ i ] == 1 && player . card_value [ i ] > table_type1_max_card && player . card_exist [ i ] ) 
                                         play_card . Add ( i + 1 ) ; 
                             } 
                         } 
-                        else if ( table_type1_min_larger_card_count == 0 ) 
+                        else if ( type1_larger_card_count == 0 ) 
                         { 
                             for ( int i = 0 ; i < 13 ; i ++ ) 
                             { 
@@ -154,7 +154,7 @@ namespace Playable_Cards
                             } 
                         } 
                     } 
-                    else if ( table_card_type1_count == 0 ) 
+                    else if ( type1_card_count == 0 ) 
                     { 
                         // Holding neither the led type nor type 1, any held card may be played.
                         for ( int i = 0 ; i < 13 ; i ++ ) 

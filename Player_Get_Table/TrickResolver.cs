@@ -26,24 +26,24 @@ namespace Player_Get_Table
 				// Seats run 1 to 4, and seat n's card sits at player[n-1].
 				int first_player = Convert.ToInt32( player_order[0].ToString() );
 
-				int first_type = player[first_player-1].card_type;
-				int first_value = player[first_player-1].card_value;
+				int winning_type = player[first_player-1].card_type;
+				int winning_value = player[first_player-1].card_value;
 
 				return_value = first_player;
 
 				for ( int i = 0; i < 4; i++ )
 				{
-					if ( player[i].card_type == first_type && player[i].card_value > first_value )
+					if ( player[i].card_type == winning_type && player[i].card_value > winning_value )
 					{
-						first_value = player[i].card_value;
+						winning_value = player[i].card_value;
 						return_value = i+1;
 					}
-					else if ( player[i].card_type == 1 && player[i].card_type != first_type )
+					else if ( player[i].card_type == 1 && player[i].card_type != winning_type )
 					{
 						// Once a suit-one card leads, later suit-one cards win only by a higher
 						// value, through the first branch.
-						first_type = player[i].card_type;
-						first_value = player[i].card_value;
+						winning_type = player[i].card_type;
+						winning_value = player[i].card_value;
 						return_value = i+1;
 					}
 				}
