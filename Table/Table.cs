@@ -148,24 +148,24 @@ namespace Table
 			// The order is kept so the slide can take the cards back last-played-first.
 			played_cards_order.Add(player_code);
 			string slot_name = "Player"+player_code.ToString()+"_Slot"+slot_code.ToString();
-			System.Windows.Forms.PictureBox sws = get_card_picturebox(slot_name);
+			System.Windows.Forms.PictureBox slot_picturebox = get_card_picturebox(slot_name);
 			// The card is briefly shown floating at the hand slot and then moved to the player's
 			// played slot. PlayedCard is hidden again afterwards so that timer1 sees it as idle.
-			PlayedCard.Location = sws.Location;
-			PlayedCard.Image = sws.Image;
+			PlayedCard.Location = slot_picturebox.Location;
+			PlayedCard.Image = slot_picturebox.Image;
 			PlayedCard.BringToFront();
 			PlayedCard.Visible = true;
-			sws.Visible = false;
+			slot_picturebox.Visible = false;
 			
 			played_slot_card_image = PlayedCard.Image;
 			PlayedCard.Visible = false;
 		}
 		
-		public void card_visible(bool true_false)
+		public void card_visible(bool visible)
 		{
 			string slot_name = "Player"+player_code.ToString()+"_Slot"+slot_code.ToString();
-			System.Windows.Forms.PictureBox sws = get_card_picturebox(slot_name);
-			sws.Visible = true_false;
+			System.Windows.Forms.PictureBox slot_picturebox = get_card_picturebox(slot_name);
+			slot_picturebox.Visible = visible;
 		}
 		
 		public void clear_table()
@@ -1001,7 +1001,7 @@ namespace Table
 		{
 			// This rounded-corner outline matches the 71x96 card size and clips every PictureBox,
 			// including the hidden ones. Changing the card size means changing these points too.
-			GraphicsPath pnUseable = new GraphicsPath();
+			GraphicsPath card_outline = new GraphicsPath();
 			Point[] pts = new Point[8];
 			int i = 0;
 
@@ -1014,17 +1014,17 @@ namespace Table
 			pts[i].X = 0; pts[i].Y = 93; i++;
 			pts[i].X = 0; pts[i].Y = 2; i++;
 
-			pnUseable.AddPolygon(pts);
+			card_outline.AddPolygon(pts);
 
 			for (int iLoop = 0; iLoop < this.Controls.Count; iLoop++)
 			{
 				if (this.Controls[iLoop] is PictureBox)
 				{
-					this.Controls[iLoop].Region = new System.Drawing.Region(pnUseable);
+					this.Controls[iLoop].Region = new System.Drawing.Region(card_outline);
 				}
 			}
 			// Each Region keeps its own copy of the outline.
-			pnUseable.Dispose();
+			card_outline.Dispose();
 			
 			// These are created here rather than in the constructor, so play, clear_table and
 			// cursor_check need the control to have loaded first.
@@ -1086,7 +1086,7 @@ namespace Table
 				string name = "Player4_Slot";
 				if(string.Compare(this.Controls[i].Name,name) == 1)
 				{
-					((System.Windows.Forms.PictureBox)this.Controls[i] as System.Windows.Forms.PictureBox).Cursor = System.Windows.Forms.Cursors.Default;
+					((System.Windows.Forms.PictureBox)this.Controls[i]).Cursor = System.Windows.Forms.Cursors.Default;
 				}
 			}
 			// Entries are slot numbers for the local player, 1 to 13.
@@ -1108,9 +1108,9 @@ namespace Table
 				if( (name == "Player1_Played") || (name == "Player2_Played") 
 				|| (name == "Player3_Played") || (name == "Player4_Played") || (name == "PlayedCard"))
 				{
-					((System.Windows.Forms.PictureBox)this.Controls[i] as System.Windows.Forms.PictureBox).Visible = false;
+					((System.Windows.Forms.PictureBox)this.Controls[i]).Visible = false;
 				}
-				else ((System.Windows.Forms.PictureBox)this.Controls[i] as System.Windows.Forms.PictureBox).Visible = true;
+				else ((System.Windows.Forms.PictureBox)this.Controls[i]).Visible = true;
 			}
 			played_cards_order.Clear();
 		}
