@@ -422,8 +422,7 @@ namespace Batak
         /// </summary>
         private int random_number(int limit)
         {
-            int number = rand.Next() % limit;
-            return number;
+            return rand.Next() % limit;
         }
 
         private void menuItem2_Click(object sender, System.EventArgs e)
@@ -467,16 +466,16 @@ namespace Batak
             if (game_finished == true && round_counter == 0)
                 return;
 
-            Form2 rt = new Form2();
-            rt.names[0] = Player1_label.Text;
-            rt.names[1] = Player2_label.Text;
-            rt.names[2] = Player3_label.Text;
-            rt.names[3] = Player4_label.Text;
-            rt.player_round_gets = player_round_gets;
-            rt.player_total = player_total;
-            rt.round_counter = round_counter;
-            rt.game_finished = game_finished;
-            rt.ShowDialog();
+            Form2 score_table = new Form2();
+            score_table.names[0] = Player1_label.Text;
+            score_table.names[1] = Player2_label.Text;
+            score_table.names[2] = Player3_label.Text;
+            score_table.names[3] = Player4_label.Text;
+            score_table.player_round_gets = player_round_gets;
+            score_table.player_total = player_total;
+            score_table.round_counter = round_counter;
+            score_table.game_finished = game_finished;
+            score_table.ShowDialog();
         }
 
         private void menuItem7_Click(object sender, System.EventArgs e)
@@ -701,11 +700,11 @@ namespace Batak
 
                 if (Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName == "tr")
                     MessageBox.Show(deal.player[3].type_name[card_index - 1] + " " 
-                        + deal.player[3].card_name[card_index - 1].ToString()
+                        + deal.player[3].card_name[card_index - 1]
                         + "        ", "Önerilen Kart", 
                         MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 else
-                    MessageBox.Show(deal.player[3].card_name[card_index - 1].ToString() 
+                    MessageBox.Show(deal.player[3].card_name[card_index - 1] 
                         + " of "
                         + deal.player[3].type_name[card_index - 1] + "        ", "Recommended Card",
                         MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -860,14 +859,14 @@ namespace Batak
                     player_total[i] += player_round_gets[i, round_counter];
                 }
 
-                Form2 get_table = new Form2();
-                get_table.names[0] = Player1_label.Text;
-                get_table.names[1] = Player2_label.Text;
-                get_table.names[2] = Player3_label.Text;
-                get_table.names[3] = Player4_label.Text;
-                get_table.player_round_gets = player_round_gets;
-                get_table.player_total = player_total;
-                get_table.round_counter = round_counter;
+                Form2 score_table = new Form2();
+                score_table.names[0] = Player1_label.Text;
+                score_table.names[1] = Player2_label.Text;
+                score_table.names[2] = Player3_label.Text;
+                score_table.names[3] = Player4_label.Text;
+                score_table.player_round_gets = player_round_gets;
+                score_table.player_total = player_total;
+                score_table.round_counter = round_counter;
                 // The score window gets the index of the round just scored, so round_counter is
                 // read into it before the increment.
                 round_counter++;
@@ -877,8 +876,8 @@ namespace Batak
                 if (round_counter == 11)
                     game_finished = true;
 
-                get_table.game_finished = game_finished;
-                get_table.ShowDialog();
+                score_table.game_finished = game_finished;
+                score_table.ShowDialog();
                 // ------------------------------------------------
 
                 if (round_counter < 11)
@@ -1331,7 +1330,7 @@ namespace Batak
             sw.WriteLine("Guess N=" + guess_N.ToString());
             sw.WriteLine("Back Image Index=" + back_image_index.ToString());
             sw.WriteLine("Back Color=" + ColorTranslator.ToWin32(table1.BackColor).ToString());
-            sw.WriteLine("Language=" + Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName.ToString());
+            sw.WriteLine("Language=" + Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName);
             sw.WriteLine("[]");
             sw.WriteLine();
             sw.WriteLine("[END]");
@@ -1851,8 +1850,8 @@ namespace Batak
 
         private void menuItem17_Click(object sender, System.EventArgs e)
         {
-            Form6 i = new Form6();
-            i.ShowDialog();
+            Form6 how_to_play = new Form6();
+            how_to_play.ShowDialog();
         }
     }
 }

@@ -24,9 +24,7 @@ namespace Deal
 
 		int random_number(int limit)
 		{
-			int number = rand.Next() % limit;
-
-			return number;
+			return rand.Next() % limit;
 		}
 
 		public void deal_cards()
@@ -120,9 +118,7 @@ namespace Deal
 		{
 			// Maps code to rank 1..13 within its suit; rank 1 is Two and 13 is Ace. Code 27 gives
 			// (26 % 13) + 1 = 1, the Two of Clubs; code 52 gives 13, the Ace of Diamonds.
-			int card_value = (card_code - 1) % 13 + 1;
-
-			return card_value;
+			return (card_code - 1) % 13 + 1;
 		}
 
 		string get_type_name(int card_type)
