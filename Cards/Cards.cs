@@ -67,7 +67,7 @@ namespace Cards
 		private System.Windows.Forms.PictureBox pictureBox1_02;
 		private System.Windows.Forms.PictureBox pictureBox1_01;
 
-		#region Переменные
+		#region Variables
 		/// <summary>
 		/// One selector shared by card_image and back_image. A value such as 14 is a valid face but
 		/// not a valid back, so set it again before switching between the two properties.
@@ -96,7 +96,7 @@ namespace Cards
 		#endregion
 
 
-		#region Конструктор "Cards(...)"
+		#region Constructor "Cards(...)"
 		/// <summary>
 		/// InitializeComponent must run before either image property is read. Until it runs, every
 		/// PictureBox field is null.
@@ -109,7 +109,7 @@ namespace Cards
 		#endregion
 
 
-		#region Деструктор "Dispose(...)"
+		#region Cleanup "Dispose(...)"
 		/// <summary> 
 		/// Clean up any resources being used.
 		/// </summary>
@@ -131,7 +131,7 @@ namespace Cards
 		#endregion
 
 
-		#region Карта "card_image"
+		#region Face "card_image"
 		/// <summary>
 		/// Face picture for card_code 1..52, thirteen codes per row of boxes. The row is (card_code
 		/// - 1) / 13 + 1 and the column is (card_code - 1) % 13 + 1. Code 14 gives row 2, column 1,
@@ -414,7 +414,7 @@ namespace Cards
 		#endregion
 
 
-		#region Обратная сторона "back_image"
+		#region Back "back_image"
 		/// <summary>
 		/// Back picture for card_code 1..9, mapped directly to BackPicture_01..BackPicture_09.
 		/// </summary>
@@ -477,7 +477,7 @@ namespace Cards
 		#endregion
 
 
-		#region Код формы "InitializeComponent()"
+		#region Designer code "InitializeComponent()"
 		/// <summary> 
 		/// Required method for Designer support - do not modify 
 		/// the contents of this method with the code editor.
